@@ -1,0 +1,2 @@
+<%@ Page Language="C#" Inherits="ResultS2S" %>
+<div id="divTransactionStatus" runat="server"></div>
