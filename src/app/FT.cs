@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Web;
 
 namespace FT
 {
@@ -12,7 +11,7 @@ namespace FT
     {
         public static void WriteLog(string page, string method, string message, string type)
         {
-            File.AppendAllText(Path.Combine(HttpRuntime.AppDomainAppPath, type + ".log"), DateTime.Now + " " + page + " " + method + " " + message + "\n");
+            lock (typeof(LogWriter)) File.AppendAllText(Path.Combine(System.Web.HttpRuntime.AppDomainAppPath, type + ".log"), DateTime.Now + " " + page + " " + method + " " + message + "\n");
         }
     }
 }

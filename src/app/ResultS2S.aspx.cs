@@ -18,14 +18,14 @@ public partial class ResultS2S : FT.BasePageUI
                 LogWriter.WriteLog("ResultS2S.aspx", "Page_Load", Convert.ToString(Request.UrlReferrer), "PG");
                 if (Request.QueryString.Count > 0)
                 {
-                    divTransactionStatus.InnerHtml = iNetNet.CommonMethods.ProcessBankResponse("ResultS2S.aspx", "HDFCS2S", Request.QueryString, Convert.ToString(Request.UrlReferrer));
+                    divTransactionStatus.InnerText = iNetNet.CommonMethods.ProcessBankResponse("ResultS2S.aspx", "HDFCS2S", Request.QueryString, Convert.ToString(Request.UrlReferrer));
                 }
             }
             catch (Exception e1)
             {
                 LogWriter.WriteLog("ResultS2S.aspx", "Page_Load", e1.Message, "PG");
 
-                divTransactionStatus.InnerHtml = e1.Message.ToString();
+                divTransactionStatus.InnerText = e1.Message.ToString();
             }
         }
     }
@@ -33,6 +33,7 @@ public partial class ResultS2S : FT.BasePageUI
     protected override void OnInit(EventArgs e)
     {
         InitializeComponent();
+        base.OnInit(e);
     }
 
     private void InitializeComponent()
