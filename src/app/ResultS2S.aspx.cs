@@ -25,7 +25,7 @@ public partial class ResultS2S : FT.BasePageUI
             {
                 LogWriter.WriteLog("ResultS2S.aspx", "Page_Load", e1.Message, "PG");
 
-                divTransactionStatus.InnerText = e1.Message.ToString();
+                divTransactionStatus.InnerText = e1.Message;
             }
         }
     }
